@@ -1,0 +1,6 @@
+namespace Logging.App
+{
+    public interface ILogData
+    {
+    }
+}
